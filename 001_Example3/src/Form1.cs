@@ -80,6 +80,33 @@ namespace Example3
 			base.Dispose( disposing );
 		}
 
+     void ConnectClick(){
+       // A handle created before a failed open is closed again, so PDecoder stays null and the
+       // buttons stay as they were.
+       void* decoder = Module1.DecoderCreate(DecoderType);
+       if (decoder==null){
+         Memo1.AppendText("Decoder not created\n");
+         return;
+       }
+       if (Module1.DecoderOpen(decoder, (int)EComPortNumber.Value, int.Parse(CBBaudRate.Text), (int)EUnitNumber.Value,
+             EServerAddress.Text, (int)EPortNumber.Value, (int)EAveragingFactor.Value)==0){
+         Module1.DecoderClose(decoder);
+         Memo1.AppendText("Decoder not opened\n");
+         return;
+       }
+       PDecoder = decoder;
+       int id;
+       if (Module1.DecoderReadID(PDecoder, &id)!=0)
+         EDatchikID.Text = id.ToString();
+       Memo1.AppendText("Decoder opened\n");
+       BConnect.Enabled = false;
+       BDisconnect.Enabled = true;
+       BReadBase.Enabled = true;
+       BReadSpeed.Enabled = true;
+       BReadTemperature.Enabled = true;
+       BReadComplex.Enabled = true;
+       BReadMessage.Enabled = true;
+     }
      void DisconnectClick(){
        // Clearing PDecoder after DecoderClose means a second call, such as the one from
        // FormClosing after Close was pressed, skips the close. The buttons are reset even when
@@ -249,6 +276,44 @@ namespace Example3
     	}
      void BDisconnect_Click(object sender, EventArgs e){
        DisconnectClick();
+    	}
+     void BReadBase_Click(object sender, EventArgs e){
+       double torque;
+       if (Module1.DecoderReadBase(PDecoder, &torque)!=0)
+         STOsnIzmVel.Text = torque.ToString("F2");
+       else
+         Memo1.AppendText("ReadBase failed\n");
+    	}
+     void BReadSpeed_Click(object sender, EventArgs e){
+       double speed;
+       if (Module1.DecoderReadSpeed(PDecoder, &speed)!=0)
+         STSkorost.Text = speed.ToString("F2");
+       else
+         Memo1.AppendText("ReadSpeed failed\n");
+    	}
+     void BReadTemperature_Click(object sender, EventArgs e){
+       double temperature;
+       if (Module1.DecoderReadTemperature(PDecoder, &temperature)!=0)
+         STTemper.Text = temperature.ToString("F2");
+       else
+         Memo1.AppendText("ReadTemperature failed\n");
+    	}
+     void BReadComplex_Click(object sender, EventArgs e){
+       double torque, speed, power;
+       if (Module1.DecoderReadComplex(PDecoder, &torque, &speed, &power)!=0){
+         STOsnIzmVel.Text = torque.ToString("F2");
+         STSkorost.Text = speed.ToString("F2");
+         STMoschnost.Text = power.ToString("F2");
+       }
+       else
+         Memo1.AppendText("ReadComplex failed\n");
+    	}
+     void BReadMessage_Click(object sender, EventArgs e){
+       sbyte* message = Module1.DecoderReadMessage(PDecoder);
+       if (message!=null)
+         Memo1.AppendText(new string(message) + "\n");
+       else
+         Memo1.AppendText("ReadMessage failed\n");
     	}
      void BClear_Click(object sender, EventArgs e){
 		 // Only the readouts are cleared. The message log and the transducer ID are kept.
