@@ -1,8 +1,8 @@
 /*
  * Handles the form's device list and its connect, start, stop, disconnect, clear and close
  * actions. Choosing a list entry maps its position to a numeric code in Module1.DecoderType and
- * enables only the connection fields that entry uses. Start and Stop switch Module1.EstIzm and the
- * button states without touching the decoder itself. Disconnect turns off ReflectionTimer, clears
+ * enables only the connection fields that entry uses. Start and Stop switch Module1.EstIzm,
+ * ReflectionTimer and the button states without touching the decoder itself. Disconnect turns off ReflectionTimer, clears
  * both flags, closes the decoder held in Module1.PDecoder if there is one, and sets it to null.
  * Closing the form runs the same disconnect path.
  */
@@ -14,6 +14,21 @@ namespace Example4
 {
     public partial class Form1 : Form
     {
+        /// <summary>
+        /// Held here so that the collector keeps the delegate that the decoder's thread calls.
+        /// </summary>
+        private static unsafe readonly Module1.DecoderCallback Obrabotchik = DecoderEvent;
+
+        public Form1()
+        {
+            InitializeComponent();
+            BStart.Enabled = false;
+            BStop.Enabled = false;
+            BDisconnect.Enabled = false;
+            CBDecoderType.SelectedIndex = 0;
+            CBDecoderTypeChange();
+        }
+
         #region Изменение состояния формы при смене типа декодера
         /// <summary>
         /// Every connection field is disabled and the extra axis rows are hidden first, so each
@@ -129,6 +144,73 @@ namespace Example4
         }
         #endregion
 
+        #region Нажатие на кнопку "Подключиться"
+        /// <summary>
+        /// A handle created before a failed open is closed again, so PDecoder stays null and the
+        /// buttons stay as they were. ReflectionTimer shows the ID as soon as the decoder sends it.
+        /// </summary>
+        private unsafe void ConnectClick()
+        {
+            void* decoder = Module1.DecoderCreate(Module1.DecoderType);
+            if (decoder == null)
+            {
+                Memo1.AppendText("Decoder is not created\r\n");
+                return;
+            }
+            if (Module1.DecoderOpen(decoder, (int)EComPortNumber.Value, int.Parse(CBBaudRate.Text), (int)EUnitNumber.Value,
+                    EServerAddress.Text, (int)EPortNumber.Value, (int)EAveragingFactor.Value) == 0)
+            {
+                Module1.DecoderClose(decoder);
+                Memo1.AppendText("Decoder is not opened\r\n");
+                return;
+            }
+            Module1.PDecoder = decoder;
+            Module1.DecoderSetCallback(decoder, Obrabotchik);
+            Memo1.AppendText("Decoder is opened\r\n");
+            BConnect.Enabled = false;
+            BStart.Enabled = true;
+            BStop.Enabled = false;
+            BDisconnect.Enabled = true;
+            ReflectionTimer.Enabled = true;
+        }
+
+        /// <summary>
+        /// Called from the decoder's thread with each reading, so it touches no control: it only
+        /// keeps the ID and, while measuring, the reading for ReflectionTimer_Tick.
+        /// </summary>
+        private static unsafe void DecoderEvent(Module1.DecoderData* data)
+        {
+            Module1.ID = data->ID;
+            Module1.EstID = true;
+            if (Module1.EstIzm)
+            {
+                Module1.Izm = *data;
+                Module1.KolIzmOto++;
+            }
+        }
+        #endregion
+
+        #region Отображение данных по таймеру
+        private void ReflectionTimer_Tick(object sender, EventArgs e)
+        {
+            if (Module1.EstID)
+                EDatchikID.Text = Module1.ID.ToString();
+            if (Module1.EstIzm)
+            {
+                Module1.DecoderData izm = Module1.Izm;
+                ST_Fx.Text = izm.Fx.ToString("F2");
+                ST_Fy.Text = izm.Fy.ToString("F2");
+                ST_Fz.Text = izm.Fz.ToString("F2");
+                ST_Mx.Text = izm.Mx.ToString("F2");
+                ST_My.Text = izm.My.ToString("F2");
+                ST_Mz.Text = izm.Mz.ToString("F2");
+                STTemper.Text = izm.Temperature.ToString("F2");
+                STSkorost.Text = izm.Speed.ToString("F2");
+                STMoschnost.Text = izm.Power.ToString("F2");
+            }
+        }
+        #endregion
+
         #region Нажатие на кнопку "Отключиться"
         /// <summary>
         /// The timer and both flags are cleared before the decoder is closed. With PDecoder null,
@@ -217,6 +299,7 @@ namespace Example4
             BStop.Enabled = true;
             BDisconnect.Enabled = true;
             Module1.EstIzm = true;
+            ReflectionTimer.Enabled = true;
             // Start also zeroes the KolIzmOto counter each time it runs.
             Module1.KolIzmOto = 0;
         }
