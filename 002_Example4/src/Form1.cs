@@ -2,8 +2,9 @@
  * Handles the form's device list and its connect, start, stop, disconnect, clear and close
  * actions. Choosing a list entry maps its position to a numeric code in Module1.DecoderType and
  * enables only the connection fields that entry uses. Start and Stop switch Module1.EstIzm,
- * ReflectionTimer and the button states without touching the decoder itself. Disconnect turns off ReflectionTimer, clears
- * both flags, closes the decoder held in Module1.PDecoder if there is one, and sets it to null.
+ * ReflectionTimer and the button states without touching the decoder itself. Disconnect turns
+ * off ReflectionTimer, clears both flags, closes the decoder held in Module1.PDecoder if there is
+ * one, and sets it to null.
  * Closing the form runs the same disconnect path.
  */
 using System;
