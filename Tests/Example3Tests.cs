@@ -143,6 +143,11 @@ public unsafe class Example3Tests
             Reach.Raise(form, "BConnect_Click");
             Assert.Contains("Decoder not opened", Text(form, "Memo1"));
 
+            Reach.Get<NumericUpDown>(form, "EAveragingFactor").Value = 1;
+            Reach.Get<ComboBox>(form, "CBBaudRate").Text = "";
+            Reach.Raise(form, "BConnect_Click");
+            Assert.Equal(2, Count(Text(form, "Memo1"), "Decoder not opened"));
+
             Assert.False(Open(form));
             Assert.True(Enabled(form, "BConnect"));
             Assert.False(Enabled(form, "BDisconnect") || Enabled(form, "BReadBase"));

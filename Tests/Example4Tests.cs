@@ -145,6 +145,10 @@ public unsafe class Example4Tests : IDisposable
         Module1.DecoderType = 99;
         Reach.Raise(form, "BConnect_Click");
         Assert.Contains("Decoder is not created", Text("Memo1"));
+        Reach.Get<ComboBox>(form, "CBDecoderType").SelectedIndex = 6;
+        Reach.Get<ComboBox>(form, "CBBaudRate").Text = "";
+        Reach.Raise(form, "BConnect_Click");
+        Assert.Contains("Decoder is not opened", Text("Memo1"));
         Assert.True(Module1.PDecoder == null);
         Assert.True(Enabled("BConnect"));
         Assert.False(Enabled("BStart") || Enabled("BDisconnect") || Ticking);

@@ -82,13 +82,13 @@ namespace Example3
 
      void ConnectClick(){
        // A handle created before a failed open is closed again, so PDecoder stays null and the
-       // buttons stay as they were.
+       // buttons stay as they were. A baud rate that is not a number counts as a failed open.
        void* decoder = Module1.DecoderCreate(DecoderType);
        if (decoder==null){
          Memo1.AppendText("Decoder not created\n");
          return;
        }
-       if (Module1.DecoderOpen(decoder, (int)EComPortNumber.Value, int.Parse(CBBaudRate.Text), (int)EUnitNumber.Value,
+       if (!int.TryParse(CBBaudRate.Text, out int baudRate) || Module1.DecoderOpen(decoder, (int)EComPortNumber.Value, baudRate, (int)EUnitNumber.Value,
              EServerAddress.Text, (int)EPortNumber.Value, (int)EAveragingFactor.Value)==0){
          Module1.DecoderClose(decoder);
          Memo1.AppendText("Decoder not opened\n");

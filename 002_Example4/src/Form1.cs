@@ -148,7 +148,8 @@ namespace Example4
         #region Нажатие на кнопку "Подключиться"
         /// <summary>
         /// A handle created before a failed open is closed again, so PDecoder stays null and the
-        /// buttons stay as they were. ReflectionTimer shows the ID as soon as the decoder sends it.
+        /// buttons stay as they were; a baud rate that is not a number counts as a failed open.
+        /// ReflectionTimer shows the ID as soon as the decoder sends it.
         /// </summary>
         private unsafe void ConnectClick()
         {
@@ -158,7 +159,7 @@ namespace Example4
                 Memo1.AppendText("Decoder is not created\r\n");
                 return;
             }
-            if (Module1.DecoderOpen(decoder, (int)EComPortNumber.Value, int.Parse(CBBaudRate.Text), (int)EUnitNumber.Value,
+            if (!int.TryParse(CBBaudRate.Text, out int baudRate) || Module1.DecoderOpen(decoder, (int)EComPortNumber.Value, baudRate, (int)EUnitNumber.Value,
                     EServerAddress.Text, (int)EPortNumber.Value, (int)EAveragingFactor.Value) == 0)
             {
                 Module1.DecoderClose(decoder);
