@@ -257,7 +257,7 @@ namespace Example4
         }
         #endregion
 
-        #region Обработка события "Event handling
+        #region Обработка событий
         #region Управляющие элементы на форме
         #region "Очистить"
         /// <summary>
