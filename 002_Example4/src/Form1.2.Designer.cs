@@ -74,10 +74,9 @@ namespace Example4
 
         private void ReleaseComponents()
         {
-            System.ComponentModel.IContainer container0 = this.components;
-            if (container0 != null)
+            if (this.components != null)
             {
-                container0.Dispose();
+                this.components.Dispose();
             }
         }
 
@@ -159,7 +158,7 @@ namespace Example4
             if (Module1.PDecoder != null)
             {
                 Module1.DecoderClose(Module1.PDecoder);
-                Module1.PDecoder = (void*)0;
+                Module1.PDecoder = null;
             }
             Memo1.AppendText("Decoder is closed\n");
             BConnect.Enabled = true;
