@@ -24,12 +24,12 @@ public unsafe class Example4Tests : IDisposable
     {
         Reach.Raise(form, "BStart_Click");
         Reach.WaitFor(() => Module1.KolIzmOto > 1);
-        Reach.Raise(form, "ReflectionTimer_Tick");
+        Reach.Raise(form, "DisplayTimer_Tick");
     }
 
     string Text(string control) => Reach.Get<Control>(form, control).Text;
     bool Enabled(string control) => Reach.Get<Control>(form, control).Enabled;
-    bool Ticking => Reach.Get<Timer>(form, "ReflectionTimer").Enabled;
+    bool Ticking => Reach.Get<Timer>(form, "DisplayTimer").Enabled;
     int Count(string line) => Regex.Matches(Text("Memo1"), line).Count;
 
     static readonly string[] Readouts = { "ST_Fx", "ST_Fy", "ST_Fz", "ST_Mx", "ST_My", "ST_Mz", "STTemper", "STSkorost", "STMoschnost" };
@@ -43,7 +43,7 @@ public unsafe class Example4Tests : IDisposable
         Assert.True(Enabled("BStart") && Enabled("BDisconnect"));
         Assert.False(Enabled("BConnect") || Enabled("BStop"));
         Reach.WaitFor(() => Module1.EstID);
-        Reach.Raise(form, "ReflectionTimer_Tick");
+        Reach.Raise(form, "DisplayTimer_Tick");
         Assert.Matches("^[0-9]+$", Text("EDatchikID"));
         Assert.Equal("", Text("ST_Fx"));
     }

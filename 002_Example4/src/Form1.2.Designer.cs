@@ -65,7 +65,7 @@ namespace Example4
         private System.Windows.Forms.Label LComPortNumber;
         private System.Windows.Forms.ComboBox CBDecoderType;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Timer ReflectionTimer;
+        private System.Windows.Forms.Timer DisplayTimer;
 
         /// <summary>
         /// Требуемая переменная конструктора.
@@ -152,7 +152,7 @@ namespace Example4
 
         private unsafe void DisconnectClick()
         {
-            ReflectionTimer.Enabled = false;
+            DisplayTimer.Enabled = false;
             Module1.EstIzm = false;
             Module1.EstID = false;
             if (Module1.PDecoder != null)
@@ -207,7 +207,7 @@ namespace Example4
             BStart.Enabled = true;
             BStop.Enabled = false;
             BDisconnect.Enabled = true;
-            ReflectionTimer.Enabled = false;
+            DisplayTimer.Enabled = false;
             Module1.EstIzm = false;
         }
 
@@ -254,7 +254,7 @@ namespace Example4
             this.LComPortNumber = new System.Windows.Forms.Label();
             this.CBDecoderType = new System.Windows.Forms.ComboBox();
             this.label6 = new System.Windows.Forms.Label();
-            this.ReflectionTimer = new System.Windows.Forms.Timer(this.components);
+            this.DisplayTimer = new System.Windows.Forms.Timer(this.components);
             this.panel1.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.EAveragingFactor)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.EPortNumber)).BeginInit();
@@ -614,9 +614,9 @@ namespace Example4
             this.label6.Text = "Тип декодера";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // ReflectionTimer
+            // DisplayTimer
             // 
-            this.ReflectionTimer.Tick += new System.EventHandler(this.ReflectionTimer_Tick);
+            this.DisplayTimer.Tick += new System.EventHandler(this.DisplayTimer_Tick);
             // 
             // Form1
             // 

@@ -47,7 +47,7 @@ namespace Example4
             this.LBaudRate = new System.Windows.Forms.Label();
             this.LComPortNumber = new System.Windows.Forms.Label();
             this.label6 = new System.Windows.Forms.Label();
-            this.ReflectionTimer = new System.Windows.Forms.Timer(this.components);
+            this.DisplayTimer = new System.Windows.Forms.Timer(this.components);
             this.CBDecoderType = new System.Windows.Forms.ComboBox();
             this.panel1 = new System.Windows.Forms.Panel();
             this.ST_Mz = new System.Windows.Forms.TextBox();
@@ -275,9 +275,9 @@ namespace Example4
             this.label6.Text = "Тип декодера";
             this.label6.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // ReflectionTimer
+            // DisplayTimer
             // 
-            this.ReflectionTimer.Tick += new System.EventHandler(this.ReflectionTimer_Tick);
+            this.DisplayTimer.Tick += new System.EventHandler(this.DisplayTimer_Tick);
             // 
             // CBDecoderType
             // 
@@ -629,7 +629,7 @@ namespace Example4
         private System.Windows.Forms.Label LBaudRate;
         private System.Windows.Forms.Label LComPortNumber;
         private System.Windows.Forms.Label label6;
-        private System.Windows.Forms.Timer ReflectionTimer;
+        private System.Windows.Forms.Timer DisplayTimer;
         private System.Windows.Forms.ComboBox CBDecoderType;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.TextBox ST_Mz;

@@ -2,8 +2,8 @@
  * Handles the form's device list and its connect, start, stop, disconnect, clear and close
  * actions. Choosing a list entry maps its position to a numeric code in Module1.DecoderType and
  * enables only the connection fields that entry uses. Start and Stop switch Module1.EstIzm,
- * ReflectionTimer and the button states without touching the decoder itself. Disconnect turns
- * off ReflectionTimer, clears both flags, closes the decoder held in Module1.PDecoder if there is
+ * DisplayTimer and the button states without touching the decoder itself. Disconnect turns
+ * off DisplayTimer, clears both flags, closes the decoder held in Module1.PDecoder if there is
  * one, and sets it to null.
  * Closing the form runs the same disconnect path.
  */
@@ -149,7 +149,7 @@ namespace Example4
         /// <summary>
         /// A handle created before a failed open is closed again, so PDecoder stays null and the
         /// buttons stay as they were; a baud rate that is not a number counts as a failed open.
-        /// ReflectionTimer shows the ID as soon as the decoder sends it.
+        /// DisplayTimer shows the ID as soon as the decoder sends it.
         /// </summary>
         private unsafe void ConnectClick()
         {
@@ -173,12 +173,12 @@ namespace Example4
             BStart.Enabled = true;
             BStop.Enabled = false;
             BDisconnect.Enabled = true;
-            ReflectionTimer.Enabled = true;
+            DisplayTimer.Enabled = true;
         }
 
         /// <summary>
         /// Called from the decoder's thread with each reading, so it touches no control: it only
-        /// keeps the ID and, while measuring, the reading for ReflectionTimer_Tick.
+        /// keeps the ID and, while measuring, the reading for DisplayTimer_Tick.
         /// </summary>
         private static unsafe void DecoderEvent(Module1.DecoderData* data)
         {
@@ -193,7 +193,7 @@ namespace Example4
         #endregion
 
         #region Отображение данных по таймеру
-        private void ReflectionTimer_Tick(object sender, EventArgs e)
+        private void DisplayTimer_Tick(object sender, EventArgs e)
         {
             if (Module1.EstID)
                 EDatchikID.Text = Module1.ID.ToString();
@@ -221,7 +221,7 @@ namespace Example4
         private unsafe void DisconnectClick()
         {
             #region Признаки отсутствия связи с таймером и прерываний от датчика на случай зависшего потока
-            ReflectionTimer.Enabled = false;
+            DisplayTimer.Enabled = false;
             Module1.EstIzm = false;
             Module1.EstID = false;
             #endregion
@@ -301,7 +301,7 @@ namespace Example4
             BStop.Enabled = true;
             BDisconnect.Enabled = true;
             Module1.EstIzm = true;
-            ReflectionTimer.Enabled = true;
+            DisplayTimer.Enabled = true;
             // Start also zeroes the KolIzmOto counter each time it runs.
             Module1.KolIzmOto = 0;
         }
@@ -311,12 +311,12 @@ namespace Example4
         private void BStop_Click(object sender, EventArgs e)
         {
             // Stop keeps the decoder open, so Start can be pressed again without reconnecting.
-            // Only ReflectionTimer and EstIzm are turned off.
+            // Only DisplayTimer and EstIzm are turned off.
             BConnect.Enabled = false;
             BStart.Enabled = true;
             BStop.Enabled = false;
             BDisconnect.Enabled = true;
-            ReflectionTimer.Enabled = false;
+            DisplayTimer.Enabled = false;
             Module1.EstIzm = false;
         }
         #endregion
